@@ -1,6 +1,7 @@
 namespace SOLLATRA.Casy.Example
 {
     using System;
+    using System.ComponentModel;
     using System.ComponentModel.Composition.Hosting;
     using System.Globalization;
     using System.Linq;
@@ -35,8 +36,9 @@ namespace SOLLATRA.Casy.Example
             // The caller's part: a command and a screen derived from the base view models.
             var command = new SaveCommand();
             var screen = new StartScreen();
-            command.PropertyChanged += (s, e) => Console.WriteLine("  notice: " + e.PropertyName);
-            screen.PropertyChanged += (s, e) => Console.WriteLine("  notice: " + e.PropertyName);
+            PropertyChangedEventHandler printNotice = (s, e) => Console.WriteLine("  notice: " + e.PropertyName);
+            command.PropertyChanged += printNotice;
+            screen.PropertyChanged += printNotice;
 
             Console.WriteLine("command.IsEnabled = true (unchanged)");
             command.IsEnabled = true;
