@@ -31,6 +31,7 @@ namespace SOLLATRA.Casy.Tests
             var empty = new double[0];
 
             Assert.Equal(new[] { 0d, 50d, 100d }, provider.TransformMeasureResultDataBlock(new[] { -50d, -30d, -10d }));
+            Assert.Equal(new[] { 0d, 0d }, provider.TransformMeasureResultDataBlock(new[] { -5d, -5d }));
             Assert.Same(empty, provider.TransformMeasureResultDataBlock(empty));
             Assert.Throws<ArgumentNullException>(() => provider.TransformMeasureResultDataBlock(null));
         }
