@@ -46,7 +46,7 @@ namespace SOLLATRA.Casy.Calculation.Normalization
                 // The shifted data spans max minus min, so the factor maps that span onto 100. For
                 // example, values from -50 to -10 give 100 / (-40) * -1 = 2.5, stretching the
                 // 0..40 shift to 0..100. A block with no spread keeps the factor 1 and stays at zero.
-                var multiplicator = min == max ? 1 : (100 / (min - dataBlock.Max())) * -1;
+                var multiplicator = min == max ? 1 : (100 / (min - max)) * -1;
                 return zeroData.Select(d => d * multiplicator).ToArray();
             }
 
